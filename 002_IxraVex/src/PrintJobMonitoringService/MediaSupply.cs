@@ -1,0 +1,32 @@
+namespace IxraVex.PrintJobMonitoringService {
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.5485")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.oce.com/ws/wave/data/resource")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public class MediaSupply : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private MediaSupplyDescription mediaSupplyDescriptionField;
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public MediaSupplyDescription mediaSupplyDescription {
+            get {
+                return this.mediaSupplyDescriptionField;
+            }
+            set {
+                this.mediaSupplyDescriptionField = value;
+                this.RaisePropertyChanged("mediaSupplyDescription");
+            }
+        }
+    }
+}
