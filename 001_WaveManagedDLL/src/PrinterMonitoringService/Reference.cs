@@ -99,19 +99,9 @@ namespace WaveManagedDLL.PrinterMonitoringService {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.oce.com/ws/wave/data/device")]
     public partial class Printer {
         
-        private PrinterDescription printerDescriptionField;
-        
         private PrinterStatus printerStatusField;
         
-        /// <remarks/>
-        public PrinterDescription printerDescription {
-            get {
-                return this.printerDescriptionField;
-            }
-            set {
-                this.printerDescriptionField = value;
-            }
-        }
+        private PrinterDescription printerDescriptionField;
         
         /// <remarks/>
         public PrinterStatus printerStatus {
@@ -120,6 +110,16 @@ namespace WaveManagedDLL.PrinterMonitoringService {
             }
             set {
                 this.printerStatusField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public PrinterDescription printerDescription {
+            get {
+                return this.printerDescriptionField;
+            }
+            set {
+                this.printerDescriptionField = value;
             }
         }
     }

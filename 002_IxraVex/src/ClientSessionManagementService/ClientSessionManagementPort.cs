@@ -1,5 +1,6 @@
 namespace IxraVex.ClientSessionManagementService {
     using System;
+    using SessionDeniedFaultInfo = IxraVex.PrinterMonitoringService.SessionDeniedFaultInfo;
     
     
     /// <remarks/>

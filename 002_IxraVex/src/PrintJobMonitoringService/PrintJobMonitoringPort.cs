@@ -1,4 +1,5 @@
 namespace IxraVex.PrintJobMonitoringService {
+    using SessionDeniedFaultInfo = IxraVex.PrinterMonitoringService.SessionDeniedFaultInfo;
     
     
     /// <remarks/>
