@@ -48,6 +48,8 @@ namespace Tests
                 wave.getJobStatus(target, "flyer"));
             Assert.Equal("<jobState>Processing</jobState>\n<jobStateReasons>\n\t<jobStateReason>JobQueued</jobStateReason>\n</jobStateReasons>",
                 wave.getJobStatus(target, "batch-page-2"));
+            Assert.Equal("<jobState>Held</jobState>\n<jobStateReasons>\n\t<jobStateReason>JobHoldUntilSpecified</jobStateReason>\n</jobStateReasons>",
+                wave.getJobStatus(target, "index-page"));
         }
 
         [Fact]
