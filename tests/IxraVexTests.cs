@@ -19,8 +19,11 @@ namespace Tests
         public void DisconnectClosesTheSession()
         {
             string handle = wave.connect(target);
+            wave.getPrinterStatus(target);
+            wave.getInkLevels(target);
 
             Assert.Equal("closed session " + handle, wave.disconnect());
+            Assert.Equal(0, OpenSessions);
             Assert.Equal("", wave.disconnect());
         }
 
@@ -62,6 +65,7 @@ namespace Tests
         public void InkLevelsListOnlyLoadedFeeders()
         {
             Assert.Equal("<InkLevels>\n<Ink Name=\"Black\" Level=\"77\"/>\n</InkLevels>", wave.getInkLevels(target));
+            Assert.Equal(0, OpenSessions);
         }
 
         [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -17,6 +18,16 @@ namespace Tests
         protected static readonly XNamespace Device = "http://schemas.oce.com/ws/wave/data/device";
         protected readonly string target;
         readonly List<PrinterStandIn> printers = new List<PrinterStandIn>();
+
+        static PrinterTest()
+        {
+            // Under Mono the test runner has no entry program whose config file could reach
+            // WaveManagedDLL's web-service settings, so they are pointed at this machine here.
+            ApplicationSettingsBase settings = (ApplicationSettingsBase)typeof(WaveManagedDLL.CWaveClass).Assembly
+                .GetType("WaveManagedDLL.Properties.Settings").GetProperty("Default").GetValue(null);
+            foreach (SettingsProperty setting in settings.Properties)
+                settings[setting.Name] = new UriBuilder((string)setting.DefaultValue) { Host = "127.0.0.1" }.ToString();
+        }
 
         protected PrinterTest()
         {
@@ -36,6 +47,12 @@ namespace Tests
             printer.Start();
             printers.Add(printer);
             return "127.0.0.1:" + port;
+        }
+
+        /// <summary>The number of sessions open on the stand-in behind target.</summary>
+        protected int OpenSessions
+        {
+            get { return printers[0].OpenSessions; }
         }
 
         protected static string NothingListens()

@@ -78,7 +78,6 @@ namespace Tests
         [Fact]
         public void MarkerUnitsGiveLevelColourStateAndSupply()
         {
-            wave.getStatus(target, handle);
             CMarkerUnitInfo black = new CMarkerUnitInfo(), yellow = new CMarkerUnitInfo();
             Assert.Equal(2, wave.GetMarkerUnitCount(target, handle));
             wave.GetMUI(target, handle, black, 0);
@@ -93,7 +92,6 @@ namespace Tests
         [Fact]
         public void MediaFeedersGiveTheSupplyOnlyWhenLoaded()
         {
-            wave.getStatus(target, handle);
             CMediaInfo roll = new CMediaInfo(), drawer = new CMediaInfo();
             Assert.Equal(2, wave.GetMediaFeederCount(target, handle));
             wave.GetMediaFeederInfo(target, handle, roll, 0);

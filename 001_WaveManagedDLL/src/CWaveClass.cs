@@ -264,10 +264,10 @@ namespace WaveManagedDLL
                 {
 					
 					// The marker data is fetched once per connect and then served from the cache.
-					// To get fresh ink levels, call connect again. This call sets no URL, so it
-					// goes to whatever address the monitor proxy was last given by a status call.
+					// To get fresh ink levels, call connect again.
 					if( _markerResponse.markerFeederUnits == null)
 					{
+                    _printerMonitor.Url = "http://" + target + "/eip/wave/PrinterMonitoringService";
                     _markerRequest.clientSessionHandle = sessionHandle;
                     _markerResponse = _printerMonitor.getMarkerFeederUpdates(_markerRequest);
 					}
@@ -293,6 +293,7 @@ namespace WaveManagedDLL
                 {
 					if( _markerResponse.markerFeederUnits == null)
 					{
+                    _printerMonitor.Url = "http://" + target + "/eip/wave/PrinterMonitoringService";
                     _markerRequest.clientSessionHandle = sessionHandle;
                     _markerResponse = _printerMonitor.getMarkerFeederUpdates(_markerRequest);
 					}
@@ -315,10 +316,10 @@ namespace WaveManagedDLL
           {            
                try
                 {
-					// Feeder data is cached the same way as the marker data: once per connect,
-					// using the monitor URL already set by a status call.
+					// Feeder data is cached the same way as the marker data: once per connect.
 					if( _mediaResponse.mediaFeederUnits == null)
 					{
+                    _printerMonitor.Url = "http://" + target + "/eip/wave/PrinterMonitoringService";
                     _mediaRequest.clientSessionHandle = sessionHandle;
                     _mediaResponse = _printerMonitor.getMediaFeederUpdates(_mediaRequest);
 					}
@@ -342,6 +343,7 @@ namespace WaveManagedDLL
                 {
 					if( _mediaResponse.mediaFeederUnits == null)
 					{
+                    _printerMonitor.Url = "http://" + target + "/eip/wave/PrinterMonitoringService";
                     _mediaRequest.clientSessionHandle = sessionHandle;
                     _mediaResponse = _printerMonitor.getMediaFeederUpdates(_mediaRequest);
 					}
@@ -412,7 +414,7 @@ namespace WaveManagedDLL
 					//temporary fix for the XML issue with ≤ and ≥			
 					if (tempCategory.mediaCategoryDescription.mediaCategoryName.IndexOf("≤") >= 0)
 					{
-						mediaCategoryInfo._mediaCategoryName = tempCategory.mediaCategoryDescription.mediaCategoryName.Replace("≤","<=");
+						mediaCategoryInfo._mediaCategoryName = tempCategory.mediaCategoryDescription.mediaCategoryName.Replace("≤","<=").Replace("≥",">=");
 					}
 					else
 					{

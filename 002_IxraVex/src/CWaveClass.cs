@@ -19,7 +19,7 @@ namespace IxraVex
 
         /// <summary>
         /// Keeps the client and the handle in fields so that disconnect can close this same session
-        /// later; a second connect replaces both without closing the earlier session.
+        /// later; a second connect closes the earlier session before it replaces both.
         /// </summary>
         public String connect(string target)
         {
@@ -27,6 +27,8 @@ namespace IxraVex
             try
             {
                 this._target = target;
+                if (this._clientSessionManager != null)
+                    this.disconnect();
 
                 string finalUrl = String.Format("http://{0}/eip/wave/ClientSessionManagementService/", _target);
                 EndpointAddress clientSessioEand = new EndpointAddress(finalUrl);
@@ -61,11 +63,9 @@ namespace IxraVex
             try
             {
                 ClientSessionManagementService.CloseClientSessionRequest closeClientSessionRequest = new ClientSessionManagementService.CloseClientSessionRequest();
-                // lastSessionHandle is also overwritten by getPrinterStatus and getInkLevels, so
-                // after those calls this closes the handle they opened rather than the one from
-                // connect.
                 closeClientSessionRequest.clientSessionHandle = this.lastSessionHandle;
                 this._clientSessionManager.closeClientSession(closeClientSessionRequest);
+                this._clientSessionManager.Close();
                 disconnectResult = String.Format("closed session {0}", this.lastSessionHandle);
             }
             catch (Exception)
@@ -127,10 +127,10 @@ namespace IxraVex
                     // The session is opened after both clients are open, so a failure opening the
                     // monitoring client leaves no session on the device.
                     ClientSessionManagementService.OpenClientSessionResponse openResponse = clientSessionManager.openClientSession(new ClientSessionManagementService.OpenClientSessionRequest{clientInterfaceVersion = "1.4"});
-                    this.lastSessionHandle = openResponse.clientSession.clientSessionHandle;
+                    String clientSessionHandle = openResponse.clientSession.clientSessionHandle;
 
                     PrinterMonitoringService.GetPrinterElementsRequest printerElementsRequest = new PrinterMonitoringService.GetPrinterElementsRequest();
-                    printerElementsRequest.clientSessionHandle = this.lastSessionHandle;
+                    printerElementsRequest.clientSessionHandle = clientSessionHandle;
 
                     PrinterMonitoringService.GetPrinterElementsResponse printerElementsResponse = printerMonitoringClient.getPrinterElements(printerElementsRequest);
 
@@ -158,12 +158,12 @@ namespace IxraVex
                             }
                         }
                     }
-                    // These closes are skipped when an exception is thrown above, and the session
-                    // client itself is never closed here.
+                    // These closes are skipped when an exception is thrown above.
                     printerMonitoringClient.Close();
                     ClientSessionManagementService.CloseClientSessionRequest closeClientSessionRequest = new ClientSessionManagementService.CloseClientSessionRequest();
-                    closeClientSessionRequest.clientSessionHandle = this.lastSessionHandle;
+                    closeClientSessionRequest.clientSessionHandle = clientSessionHandle;
                     clientSessionManager.closeClientSession(closeClientSessionRequest);
+                    clientSessionManager.Close();
                 }
                 catch (EndpointNotFoundException)
                 {
@@ -248,9 +248,8 @@ namespace IxraVex
                 {
                     jobInfoRetrieved = true;
 
-                    // Each of these arrays is read without a null check; a null array throws, is
-                    // caught below and is reported as a failed lookup.
-                    if (lookupJobResponse.scheduledPrintJobs.Length > 0)
+                    // A list the device leaves out comes back as a null array and is skipped.
+                    if (lookupJobResponse.scheduledPrintJobs != null && lookupJobResponse.scheduledPrintJobs.Length > 0)
                     {
                         foreach (PrintJobMonitoringService.PrinterQueueEntry printerQueueEntry in lookupJobResponse.scheduledPrintJobs)
                         {
@@ -267,7 +266,7 @@ namespace IxraVex
 
                     }
 
-                    if (!jobFound && lookupJobResponse.unscheduledPrintJobs.Length > 0)
+                    if (!jobFound && lookupJobResponse.unscheduledPrintJobs != null && lookupJobResponse.unscheduledPrintJobs.Length > 0)
                     {
                         foreach (PrintJobMonitoringService.PrintJob printJob in lookupJobResponse.unscheduledPrintJobs)
                         {
@@ -282,7 +281,7 @@ namespace IxraVex
                         }
                     }
 
-                    if (!jobFound && lookupJobResponse.batchJobs.Length > 0)
+                    if (!jobFound && lookupJobResponse.batchJobs != null && lookupJobResponse.batchJobs.Length > 0)
                     {
                         foreach (PrintJobMonitoringService.BatchJobEntry batchJobEntry in lookupJobResponse.batchJobs)
                         {
@@ -389,9 +388,7 @@ namespace IxraVex
                 clientSessionManager.Open();
 
                 ClientSessionManagementService.OpenClientSessionResponse openResponse = clientSessionManager.openClientSession(new ClientSessionManagementService.OpenClientSessionRequest { clientInterfaceVersion = "1.4" });
-                // Overwrites the handle that connect stored, which changes what disconnect will
-                // close later.
-                this.lastSessionHandle = openResponse.clientSession.clientSessionHandle;
+                String clientSessionHandle = openResponse.clientSession.clientSessionHandle;
 
                 String printerMonitoringFinalUrl = String.Format("http://{0}/eip/wave/PrinterMonitoringService/", target);
                 EndpointAddress printerMonitoringEndpoint = new EndpointAddress(printerMonitoringFinalUrl);
@@ -410,7 +407,7 @@ namespace IxraVex
 
                 PrinterMonitoringService.GetMarkerFeederElementsRequest markerFeederElementsRequest = new PrinterMonitoringService.GetMarkerFeederElementsRequest();
 
-                markerFeederElementsRequest.clientSessionHandle = this.lastSessionHandle;
+                markerFeederElementsRequest.clientSessionHandle = clientSessionHandle;
 
                 PrinterMonitoringService.GetMarkerFeederElementsResponse markerFeederElementsResponse = printerMonitoringClient.getMarkerFeederElements(markerFeederElementsRequest);
 
@@ -447,6 +444,12 @@ namespace IxraVex
                     inkLevelsXmlStr += "<Ink Name=\"No Ink Data\" Level=\"0\"/>\n";
                     inkLevelsXmlStr += "</InkLevels>";
                 }
+
+                printerMonitoringClient.Close();
+                ClientSessionManagementService.CloseClientSessionRequest closeClientSessionRequest = new ClientSessionManagementService.CloseClientSessionRequest();
+                closeClientSessionRequest.clientSessionHandle = clientSessionHandle;
+                clientSessionManager.closeClientSession(closeClientSessionRequest);
+                clientSessionManager.Close();
             }
             catch (EndpointNotFoundException)
             {

@@ -57,6 +57,12 @@ namespace Stubs
             listener.Close();
         }
 
+        /// <summary>The number of client sessions that are open now.</summary>
+        public int OpenSessions
+        {
+            get { lock (sessions) return sessions.Count; }
+        }
+
         void Serve()
         {
             while (true)
