@@ -30,12 +30,12 @@ namespace IxraVex
                 if (this._clientSessionManager != null)
                     this.disconnect();
 
-                string finalUrl = String.Format("http://{0}/eip/wave/ClientSessionManagementService/", _target);
-                EndpointAddress clientSessioEand = new EndpointAddress(finalUrl);
+                string clientSessionFinalUrl = String.Format("http://{0}/eip/wave/ClientSessionManagementService/", _target);
+                EndpointAddress clientSessionEndpoint = new EndpointAddress(clientSessionFinalUrl);
 
-                BasicHttpBinding endPoint = new BasicHttpBinding();
+                BasicHttpBinding clientSessionBinding = new BasicHttpBinding();
 
-                this._clientSessionManager = new ClientSessionManagementService.ClientSessionManagementPortClient(endPoint, clientSessioEand);
+                this._clientSessionManager = new ClientSessionManagementService.ClientSessionManagementPortClient(clientSessionBinding, clientSessionEndpoint);
 
                 this._clientSessionManager.Open();
                 // The request carries no clientInterfaceVersion here, unlike the other methods,
@@ -94,34 +94,32 @@ namespace IxraVex
 
                 try
                 {
-                    string finalUrl = String.Format("http://{0}/eip/wave/ClientSessionManagementService/", _target);
-                    EndpointAddress clientSessioEand = new EndpointAddress(finalUrl);
+                    string clientSessionFinalUrl = String.Format("http://{0}/eip/wave/ClientSessionManagementService/", _target);
+                    EndpointAddress clientSessionEndpoint = new EndpointAddress(clientSessionFinalUrl);
 
-                    BasicHttpBinding endPoint = new BasicHttpBinding();
+                    BasicHttpBinding clientSessionBinding = new BasicHttpBinding();
 
-                    ClientSessionManagementService.ClientSessionManagementPortClient clientSessionManager = null;
-                    clientSessionManager = new ClientSessionManagementService.ClientSessionManagementPortClient(endPoint, clientSessioEand);
+                    ClientSessionManagementService.ClientSessionManagementPortClient clientSessionManager = new ClientSessionManagementService.ClientSessionManagementPortClient(clientSessionBinding, clientSessionEndpoint);
 
                     clientSessionManager.Open();
 
                     String printerMonitoringFinalUrl = String.Format("http://{0}/eip/wave/PrinterMonitoringService/", _target);
                     EndpointAddress printerMonitoringEndpoint = new EndpointAddress(printerMonitoringFinalUrl);
 
-                    BasicHttpBinding printerMonitoringEndPoint = new BasicHttpBinding();
+                    BasicHttpBinding printerMonitoringBinding = new BasicHttpBinding();
                     // The monitoring responses can be large, so the message, buffer, array and
                     // string limits are raised to 20000000 bytes from the binding defaults;
                     // MaxBufferSize must not be set lower than MaxReceivedMessageSize on a
                     // buffered binding.
-                    printerMonitoringEndPoint.MaxReceivedMessageSize = 20000000;
-                    printerMonitoringEndPoint.MaxBufferSize = 20000000;
-                    printerMonitoringEndPoint.MaxBufferPoolSize = 20000000;
+                    printerMonitoringBinding.MaxReceivedMessageSize = 20000000;
+                    printerMonitoringBinding.MaxBufferSize = 20000000;
+                    printerMonitoringBinding.MaxBufferPoolSize = 20000000;
                     // Nesting deeper than 32 levels in a response makes deserialization fail.
-                    printerMonitoringEndPoint.ReaderQuotas.MaxDepth = 32;
-                    printerMonitoringEndPoint.ReaderQuotas.MaxArrayLength = 20000000;
-                    printerMonitoringEndPoint.ReaderQuotas.MaxStringContentLength = 20000000;
+                    printerMonitoringBinding.ReaderQuotas.MaxDepth = 32;
+                    printerMonitoringBinding.ReaderQuotas.MaxArrayLength = 20000000;
+                    printerMonitoringBinding.ReaderQuotas.MaxStringContentLength = 20000000;
 
-                    PrinterMonitoringService.PrinterMonitoringPortClient printerMonitoringClient = null;
-                    printerMonitoringClient = new PrinterMonitoringService.PrinterMonitoringPortClient(printerMonitoringEndPoint, printerMonitoringEndpoint);
+                    PrinterMonitoringService.PrinterMonitoringPortClient printerMonitoringClient = new PrinterMonitoringService.PrinterMonitoringPortClient(printerMonitoringBinding, printerMonitoringEndpoint);
                     printerMonitoringClient.Open();
 
                     // The session is opened after both clients are open, so a failure opening the
@@ -207,13 +205,12 @@ namespace IxraVex
             bool jobFound = false;
             bool jobInfoRetrieved = false;
 
-            string finalUrl = String.Format("http://{0}/eip/wave/ClientSessionManagementService/", target);
-            EndpointAddress clientSessioEand = new EndpointAddress(finalUrl);
+            string clientSessionFinalUrl = String.Format("http://{0}/eip/wave/ClientSessionManagementService/", target);
+            EndpointAddress clientSessionEndpoint = new EndpointAddress(clientSessionFinalUrl);
 
-            BasicHttpBinding endPoint = new BasicHttpBinding();
+            BasicHttpBinding clientSessionBinding = new BasicHttpBinding();
 
-            ClientSessionManagementService.ClientSessionManagementPortClient clientSessionManager = null;
-            clientSessionManager = new ClientSessionManagementService.ClientSessionManagementPortClient(endPoint, clientSessioEand);
+            ClientSessionManagementService.ClientSessionManagementPortClient clientSessionManager = new ClientSessionManagementService.ClientSessionManagementPortClient(clientSessionBinding, clientSessionEndpoint);
             // Opening the session client sits outside the try, so a failure here propagates to the
             // caller instead of producing the error sentence.
             clientSessionManager.Open();
@@ -223,19 +220,18 @@ namespace IxraVex
                 ClientSessionManagementService.OpenClientSessionResponse openResponse = clientSessionManager.openClientSession(new ClientSessionManagementService.OpenClientSessionRequest { clientInterfaceVersion = "1.4" });
                 String clientSessionHandle = openResponse.clientSession.clientSessionHandle;
 
-                String printerMonitoringFinalUrl = String.Format("http://{0}/eip/wave/PrintJobMonitoringService/", target);
-                EndpointAddress printerMonitoringEndpoint = new EndpointAddress(printerMonitoringFinalUrl);
+                String printJobMonitoringFinalUrl = String.Format("http://{0}/eip/wave/PrintJobMonitoringService/", target);
+                EndpointAddress printJobMonitoringEndpoint = new EndpointAddress(printJobMonitoringFinalUrl);
 
-                BasicHttpBinding printJobMonitoringEndPoint = new BasicHttpBinding();
-                printJobMonitoringEndPoint.MaxReceivedMessageSize = 20000000;
-                printJobMonitoringEndPoint.MaxBufferSize = 20000000;
-                printJobMonitoringEndPoint.MaxBufferPoolSize = 20000000;
-                printJobMonitoringEndPoint.ReaderQuotas.MaxDepth = 32;
-                printJobMonitoringEndPoint.ReaderQuotas.MaxArrayLength = 20000000;
-                printJobMonitoringEndPoint.ReaderQuotas.MaxStringContentLength = 20000000;
+                BasicHttpBinding printJobMonitoringBinding = new BasicHttpBinding();
+                printJobMonitoringBinding.MaxReceivedMessageSize = 20000000;
+                printJobMonitoringBinding.MaxBufferSize = 20000000;
+                printJobMonitoringBinding.MaxBufferPoolSize = 20000000;
+                printJobMonitoringBinding.ReaderQuotas.MaxDepth = 32;
+                printJobMonitoringBinding.ReaderQuotas.MaxArrayLength = 20000000;
+                printJobMonitoringBinding.ReaderQuotas.MaxStringContentLength = 20000000;
 
-                PrintJobMonitoringService.PrintJobMonitoringPortClient printJobMonitoringClient = null;
-                printJobMonitoringClient = new PrintJobMonitoringService.PrintJobMonitoringPortClient(printJobMonitoringEndPoint, printerMonitoringEndpoint);
+                PrintJobMonitoringService.PrintJobMonitoringPortClient printJobMonitoringClient = new PrintJobMonitoringService.PrintJobMonitoringPortClient(printJobMonitoringBinding, printJobMonitoringEndpoint);
                 printJobMonitoringClient.Open();
 
                 PrintJobMonitoringService.LookupJobRequest lookupJobRequest = new PrintJobMonitoringService.LookupJobRequest();
@@ -378,13 +374,12 @@ namespace IxraVex
 
             try
             {
-                string finalUrl = String.Format("http://{0}/eip/wave/ClientSessionManagementService/", target);
-                EndpointAddress clientSessioEand = new EndpointAddress(finalUrl);
+                string clientSessionFinalUrl = String.Format("http://{0}/eip/wave/ClientSessionManagementService/", target);
+                EndpointAddress clientSessionEndpoint = new EndpointAddress(clientSessionFinalUrl);
 
-                BasicHttpBinding endPoint = new BasicHttpBinding();
+                BasicHttpBinding clientSessionBinding = new BasicHttpBinding();
 
-                ClientSessionManagementService.ClientSessionManagementPortClient clientSessionManager = null;
-                clientSessionManager = new ClientSessionManagementService.ClientSessionManagementPortClient(endPoint, clientSessioEand);
+                ClientSessionManagementService.ClientSessionManagementPortClient clientSessionManager = new ClientSessionManagementService.ClientSessionManagementPortClient(clientSessionBinding, clientSessionEndpoint);
                 clientSessionManager.Open();
 
                 ClientSessionManagementService.OpenClientSessionResponse openResponse = clientSessionManager.openClientSession(new ClientSessionManagementService.OpenClientSessionRequest { clientInterfaceVersion = "1.4" });
@@ -393,16 +388,15 @@ namespace IxraVex
                 String printerMonitoringFinalUrl = String.Format("http://{0}/eip/wave/PrinterMonitoringService/", target);
                 EndpointAddress printerMonitoringEndpoint = new EndpointAddress(printerMonitoringFinalUrl);
 
-                BasicHttpBinding printerMonitoringEndPoint = new BasicHttpBinding();
-                printerMonitoringEndPoint.MaxReceivedMessageSize = 20000000;
-                printerMonitoringEndPoint.MaxBufferSize = 20000000;
-                printerMonitoringEndPoint.MaxBufferPoolSize = 20000000;
-                printerMonitoringEndPoint.ReaderQuotas.MaxDepth = 32;
-                printerMonitoringEndPoint.ReaderQuotas.MaxArrayLength = 20000000;
-                printerMonitoringEndPoint.ReaderQuotas.MaxStringContentLength = 20000000;
+                BasicHttpBinding printerMonitoringBinding = new BasicHttpBinding();
+                printerMonitoringBinding.MaxReceivedMessageSize = 20000000;
+                printerMonitoringBinding.MaxBufferSize = 20000000;
+                printerMonitoringBinding.MaxBufferPoolSize = 20000000;
+                printerMonitoringBinding.ReaderQuotas.MaxDepth = 32;
+                printerMonitoringBinding.ReaderQuotas.MaxArrayLength = 20000000;
+                printerMonitoringBinding.ReaderQuotas.MaxStringContentLength = 20000000;
 
-                PrinterMonitoringService.PrinterMonitoringPortClient printerMonitoringClient = null;
-                printerMonitoringClient = new PrinterMonitoringService.PrinterMonitoringPortClient(printerMonitoringEndPoint, printerMonitoringEndpoint);
+                PrinterMonitoringService.PrinterMonitoringPortClient printerMonitoringClient = new PrinterMonitoringService.PrinterMonitoringPortClient(printerMonitoringBinding, printerMonitoringEndpoint);
                 printerMonitoringClient.Open();
 
                 PrinterMonitoringService.GetMarkerFeederElementsRequest markerFeederElementsRequest = new PrinterMonitoringService.GetMarkerFeederElementsRequest();
