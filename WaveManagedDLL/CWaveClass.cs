@@ -408,28 +408,28 @@ namespace WaveManagedDLL
 					}
 
 					// mediaCategoryNumber is zero-based and bounded by GetMediaCategoryCount.
-					WaveManagedDLL.MediaManagementService.MediaCategory tempCategory = _mediaTypeResponse.installedMediaTypeCatalog.installedMediaCategories[mediaCategoryNumber];
+					WaveManagedDLL.MediaManagementService.MediaCategory mediaCategory = _mediaTypeResponse.installedMediaTypeCatalog.installedMediaCategories[mediaCategoryNumber];
 					WaveManagedDLL.MediaManagementService.MediaUsageSupported mediaUsageSupported = _mediaTypeResponse.installedMediaTypeCatalog.installedMediaCategories[mediaCategoryNumber].mediaUsageSupported;
 
 					//temporary fix for the XML issue with ≤ and ≥			
-					if (tempCategory.mediaCategoryDescription.mediaCategoryName.IndexOf("≤") >= 0)
+					if (mediaCategory.mediaCategoryDescription.mediaCategoryName.IndexOf("≤") >= 0)
 					{
-						mediaCategoryInfo._mediaCategoryName = tempCategory.mediaCategoryDescription.mediaCategoryName.Replace("≤","<=").Replace("≥",">=");
+						mediaCategoryInfo._mediaCategoryName = mediaCategory.mediaCategoryDescription.mediaCategoryName.Replace("≤","<=").Replace("≥",">=");
 					}
 					else
 					{
-						if (tempCategory.mediaCategoryDescription.mediaCategoryName.IndexOf("≥") >= 0)
+						if (mediaCategory.mediaCategoryDescription.mediaCategoryName.IndexOf("≥") >= 0)
 						{
-						    mediaCategoryInfo._mediaCategoryName = tempCategory.mediaCategoryDescription.mediaCategoryName.Replace("≥",">=");
+						    mediaCategoryInfo._mediaCategoryName = mediaCategory.mediaCategoryDescription.mediaCategoryName.Replace("≥",">=");
 						}
 						else
 						{
-	   					    mediaCategoryInfo._mediaCategoryName = tempCategory.mediaCategoryDescription.mediaCategoryName;
+	   					    mediaCategoryInfo._mediaCategoryName = mediaCategory.mediaCategoryDescription.mediaCategoryName;
 						}
 					}
 
-					mediaCategoryInfo._mediaCategoryKey = tempCategory.mediaCategoryDescription.mediaCategoryKey;
-					mediaCategoryInfo._mediaCategoryId  = tempCategory.mediaCategoryId;
+					mediaCategoryInfo._mediaCategoryKey = mediaCategory.mediaCategoryDescription.mediaCategoryKey;
+					mediaCategoryInfo._mediaCategoryId  = mediaCategory.mediaCategoryId;
 
 
 
@@ -454,21 +454,21 @@ namespace WaveManagedDLL
 					// Capability index 0 is read as marker unit elevation and index 1 as vacuum
 					// intensity. This depends on the order the printer sends. CreateMediaType
 					// writes its settings in the same order.
-					for(int i=0; i < mediaUsageSupported.mediaHandlingSupported.discreteCapability[0].allowedValues.Length; i++)
+					for(int i=0; i < mediaUsageSupported.mediaHandlingSupported.discreteCapability[HEAD_HEIGHT_VALS].allowedValues.Length; i++)
 					   {
 						if(mediaCategoryInfo._mediaCategoryUse._markerUnitElevationAllowed != null)
 						    mediaCategoryInfo._mediaCategoryUse._markerUnitElevationAllowed += " ";
-						mediaCategoryInfo._mediaCategoryUse._markerUnitElevationAllowed += mediaUsageSupported.mediaHandlingSupported.discreteCapability[0].allowedValues[i];
+						mediaCategoryInfo._mediaCategoryUse._markerUnitElevationAllowed += mediaUsageSupported.mediaHandlingSupported.discreteCapability[HEAD_HEIGHT_VALS].allowedValues[i];
 					   }
-					mediaCategoryInfo._mediaCategoryUse._markerUnitElevationPreferred = mediaUsageSupported.mediaHandlingSupported.discreteCapability[0].preferredValue;
+					mediaCategoryInfo._mediaCategoryUse._markerUnitElevationPreferred = mediaUsageSupported.mediaHandlingSupported.discreteCapability[HEAD_HEIGHT_VALS].preferredValue;
 
-					for(int i=0; i < mediaUsageSupported.mediaHandlingSupported.discreteCapability[1].allowedValues.Length; i++)
+					for(int i=0; i < mediaUsageSupported.mediaHandlingSupported.discreteCapability[VACUUM_VALS].allowedValues.Length; i++)
 					   {
 						if(mediaCategoryInfo._mediaCategoryUse._vacuumIntensityAllowed != null)
 							mediaCategoryInfo._mediaCategoryUse._vacuumIntensityAllowed += " ";
-						mediaCategoryInfo._mediaCategoryUse._vacuumIntensityAllowed += mediaUsageSupported.mediaHandlingSupported.discreteCapability[1].allowedValues[i];
+						mediaCategoryInfo._mediaCategoryUse._vacuumIntensityAllowed += mediaUsageSupported.mediaHandlingSupported.discreteCapability[VACUUM_VALS].allowedValues[i];
 					   }
-					mediaCategoryInfo._mediaCategoryUse._vacuumIntensityPreferred = mediaUsageSupported.mediaHandlingSupported.discreteCapability[1].preferredValue;
+					mediaCategoryInfo._mediaCategoryUse._vacuumIntensityPreferred = mediaUsageSupported.mediaHandlingSupported.discreteCapability[VACUUM_VALS].preferredValue;
 
 				}
                 catch (Exception Exc)
@@ -514,38 +514,38 @@ namespace WaveManagedDLL
                     _mediaTypeResponse = _mediaManager.getInstalledMediaTypeElements(_mediaTypeRequest);
 					}
 
-					WaveManagedDLL.MediaManagementService.InstalledMediaType tempType = _mediaTypeResponse.installedMediaTypeCatalog.installedMediaTypes.installedMediaType[mediaTypeNumber];
+					WaveManagedDLL.MediaManagementService.InstalledMediaType installedMediaType = _mediaTypeResponse.installedMediaTypeCatalog.installedMediaTypes.installedMediaType[mediaTypeNumber];
 
 					//for media type
-					mediaTypeInfo._mediaTypeName       = tempType.mediaTypeDescription.mediaTypeName;
-					mediaTypeInfo._mediaTypeId		   = tempType.mediaTypeId;
-					mediaTypeInfo._mediaTypeCategoryKey= tempType.mediaCategoryRef;
+					mediaTypeInfo._mediaTypeName       = installedMediaType.mediaTypeDescription.mediaTypeName;
+					mediaTypeInfo._mediaTypeId		   = installedMediaType.mediaTypeId;
+					mediaTypeInfo._mediaTypeCategoryKey= installedMediaType.mediaCategoryRef;
 					// Converts the flag to 1 or 0 for the info class.
-					mediaTypeInfo._mediaTypeEnabled    = ((tempType.mediaTypeStatus.enabledForPrintJobs) ? 1 : 0);
+					mediaTypeInfo._mediaTypeEnabled    = ((installedMediaType.mediaTypeStatus.enabledForPrintJobs) ? 1 : 0);
 					//for media usage
 
-					WaveManagedDLL.MediaManagementService.MediaUsage mediaType = _mediaTypeResponse.installedMediaTypeCatalog.installedMediaTypes.installedMediaType[mediaTypeNumber].mediaUsage;
+					WaveManagedDLL.MediaManagementService.MediaUsage mediaTypeUsage = _mediaTypeResponse.installedMediaTypeCatalog.installedMediaTypes.installedMediaType[mediaTypeNumber].mediaUsage;
 
 					// Joined with single spaces and appended, like the category lists. Reuse of a
 					// filled info object adds the lists again.
-					for(int i=0; i < mediaType.mediaDeliveryAllowed.values.Length; i++)
+					for(int i=0; i < mediaTypeUsage.mediaDeliveryAllowed.values.Length; i++)
 					    {
 						if(mediaTypeInfo._mediaTypeUse._mediaDeliverySupported != null)
 							mediaTypeInfo._mediaTypeUse._mediaDeliverySupported += " ";
-						mediaTypeInfo._mediaTypeUse._mediaDeliverySupported += mediaType.mediaDeliveryAllowed.values[i];
+						mediaTypeInfo._mediaTypeUse._mediaDeliverySupported += mediaTypeUsage.mediaDeliveryAllowed.values[i];
 					    }
 
-					for(int i=0; i < mediaType.mediaFinishingAllowed.values.Length; i++)
+					for(int i=0; i < mediaTypeUsage.mediaFinishingAllowed.values.Length; i++)
 					   {
 						if(mediaTypeInfo._mediaTypeUse._mediaFinishingSupported != null)
 							mediaTypeInfo._mediaTypeUse._mediaFinishingSupported += " ";
-						mediaTypeInfo._mediaTypeUse._mediaFinishingSupported += mediaType.mediaFinishingAllowed.values[i];
+						mediaTypeInfo._mediaTypeUse._mediaFinishingSupported += mediaTypeUsage.mediaFinishingAllowed.values[i];
 					   }
 
 					// Only the preferred values are read, by position: setting 0 is elevation and
 					// setting 1 is vacuum.
-					mediaTypeInfo._mediaTypeUse._markerUnitElevationPreferred = mediaType.mediaHandlingSpecified1.discreteSetting[0].value;
-				    mediaTypeInfo._mediaTypeUse._vacuumIntensityPreferred     = mediaType.mediaHandlingSpecified1.discreteSetting[1].value;
+					mediaTypeInfo._mediaTypeUse._markerUnitElevationPreferred = mediaTypeUsage.mediaHandlingSpecified1.discreteSetting[HEAD_HEIGHT_VALS].value;
+				    mediaTypeInfo._mediaTypeUse._vacuumIntensityPreferred     = mediaTypeUsage.mediaHandlingSpecified1.discreteSetting[VACUUM_VALS].value;
 
 
 				}
@@ -569,7 +569,7 @@ namespace WaveManagedDLL
 		            _newMediaTypeRequest.mediaTypeName    = newMediatype._mediaTypeName;
 
 					List<WaveManagedDLL.MediaManagementService.discreteSetting> newSetting = new List<WaveManagedDLL.MediaManagementService.discreteSetting>();
-					List<string> singleType = new List<string>();
+					List<string> allowedValues = new List<string>();
 					string stringToSplit;
 					int indexOfSpace;
 
@@ -583,49 +583,49 @@ namespace WaveManagedDLL
 					   indexOfSpace    = stringToSplit.IndexOf(" ");
 					   if(indexOfSpace > 0)
 					   {
-						singleType.Add(stringToSplit.Substring(0,indexOfSpace));
+						allowedValues.Add(stringToSplit.Substring(0,indexOfSpace));
 						stringToSplit = stringToSplit.Substring(indexOfSpace + 1);
 					   }
 					   else 
 					   {
-						singleType.Add(stringToSplit);
+						allowedValues.Add(stringToSplit);
 						stringToSplit = "";
 					   }
 					}
 					// The arrays replace the ones sent by the previous create, but the request
 					// object itself is reused across calls.
-					_newMediaTypeRequest.mediaUsage.mediaDeliveryAllowed.values = singleType.ToArray();
+					_newMediaTypeRequest.mediaUsage.mediaDeliveryAllowed.values = allowedValues.ToArray();
 
 					// The list is cleared before reuse. Without this, the delivery values would
 					// also be sent as finishing values.
-					singleType.Clear();
+					allowedValues.Clear();
 					stringToSplit  = newMediatype._mediaFinishingAllowed;
 					while(stringToSplit.Length > 0)
 					{
 					    indexOfSpace    = stringToSplit.IndexOf(" ");
 					    if(indexOfSpace > 0)
 					    {
-						   singleType.Add(stringToSplit.Substring(0, indexOfSpace));
+						   allowedValues.Add(stringToSplit.Substring(0, indexOfSpace));
 						   stringToSplit = stringToSplit.Substring(indexOfSpace + 1);
 					    }
 					    else 
 					    {
-						   singleType.Add(stringToSplit);
+						   allowedValues.Add(stringToSplit);
 						   stringToSplit = "";
 					    }
 					}
-					_newMediaTypeRequest.mediaUsage.mediaFinishingAllowed.values = singleType.ToArray();
+					_newMediaTypeRequest.mediaUsage.mediaFinishingAllowed.values = allowedValues.ToArray();
 
-                    WaveManagedDLL.MediaManagementService.discreteSetting markerElevSetting = new WaveManagedDLL.MediaManagementService.discreteSetting();
+                    WaveManagedDLL.MediaManagementService.discreteSetting markerElevationSetting = new WaveManagedDLL.MediaManagementService.discreteSetting();
 					// The keys must match the names the service expects. The order, elevation
 					// first and vacuum second, matches the positions the Get methods read.
-					markerElevSetting.key             = "MarkerUnitElevation";
-					markerElevSetting.value           = newMediatype._markerUnitElevationPreferred;
-					newSetting.Add(markerElevSetting);
-					WaveManagedDLL.MediaManagementService.discreteSetting vacuumIntntSetting = new WaveManagedDLL.MediaManagementService.discreteSetting();
-					vacuumIntntSetting.key            = "VacuumIntensity";
-                    vacuumIntntSetting.value          = newMediatype._vacuumIntensityPreferred;
-					newSetting.Add(vacuumIntntSetting);
+					markerElevationSetting.key             = "MarkerUnitElevation";
+					markerElevationSetting.value           = newMediatype._markerUnitElevationPreferred;
+					newSetting.Add(markerElevationSetting);
+					WaveManagedDLL.MediaManagementService.discreteSetting vacuumIntensitySetting = new WaveManagedDLL.MediaManagementService.discreteSetting();
+					vacuumIntensitySetting.key            = "VacuumIntensity";
+                    vacuumIntensitySetting.value          = newMediatype._vacuumIntensityPreferred;
+					newSetting.Add(vacuumIntensitySetting);
 
 		            _newMediaTypeRequest.mediaUsage.mediaHandlingSpecified1.discreteSetting=  newSetting.ToArray();
 
@@ -673,11 +673,11 @@ namespace WaveManagedDLL
                     // Uses its own proxy, so closing does not depend on the objects that connect
                     // built. Errors are ignored, and the cached responses are left in place until
                     // the next connect.
-                    WaveManagedDLL.ClientSessionManagementService.ClientSessionManagementService _closeSessionManager = new WaveManagedDLL.ClientSessionManagementService.ClientSessionManagementService();
+                    WaveManagedDLL.ClientSessionManagementService.ClientSessionManagementService closeSessionManager = new WaveManagedDLL.ClientSessionManagementService.ClientSessionManagementService();
                     
-                    _closeSessionManager.Url = "http://" + target +"/eip/wave/ClientSessionManagementService";
+                    closeSessionManager.Url = "http://" + target +"/eip/wave/ClientSessionManagementService";
                     closeSessionReq.clientSessionHandle = sessionHandle;
-                    _closeSessionManager.closeClientSession(closeSessionReq);
+                    closeSessionManager.closeClientSession(closeSessionReq);
                 }
             catch (Exception Exc)
                 {
