@@ -3,7 +3,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Jobs X1–X5 of IxraVex.CWaveClass, through IxraVex.IWaveClass.</summary>
+    /// <summary>The jobs of IxraVex.CWaveClass, through IxraVex.IWaveClass.</summary>
     public class IxraVexTests : PrinterTest
     {
         const string ErrorSentence = "An error occurred while trying to get printer status.";

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>Jobs W1–W11 of WaveManagedDLL.CWaveClass, through the wrapper's shared instance.</summary>
+    /// <summary>The jobs of WaveManagedDLL.CWaveClass, through the wrapper's shared instance.</summary>
     public class WaveManagedDllTests : PrinterTest
     {
         readonly CWaveClass wave = WaveNativeDLL.WaveNativeDLL_Instance.WaveNativeDLL_Object;
