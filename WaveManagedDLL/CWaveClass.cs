@@ -40,13 +40,13 @@ namespace WaveManagedDLL
         private const int HIGH_VACUUM = 5;
 
 		private string _statusText;                //The connection Status
-        private string _statusReasonText;                //The connection Status
+        private string _statusReasonText;                //The connection Status reason
         //ClientSessionManagement Request and Response handling
         private WaveManagedDLL.ClientSessionManagementService.OpenClientSessionRequest _openRequest;
         private WaveManagedDLL.ClientSessionManagementService.OpenClientSessionResponse _openResponse;
         WaveManagedDLL.ClientSessionManagementService.ClientSessionManagementService _clientSessionManager;
 
-        //PrintJobMonitoringService Request and Response
+        //PrinterMonitoringService Request and Response
         private WaveManagedDLL.PrinterMonitoringService.GetPrinterElementsRequest _printerRequest;
         private WaveManagedDLL.PrinterMonitoringService.GetPrinterElementsResponse _printerResponse;
         WaveManagedDLL.PrinterMonitoringService.PrinterMonitoringService _printerMonitor;
